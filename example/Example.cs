@@ -8,12 +8,12 @@ using System.Globalization;
 using Brirelia.FenneRen.EnergyBalance.IntegrationEvents.ContractPriceReadjustment;
 using Brirelia.FenneRen.EnergyBalance.IntegrationEvents.ContractPriceReadjustment.Dtos;
 
-var culture = CultureInfo.InvariantCulture;
-var integrationEvent = new ContractPriceReadjustmentCalculatedIntegrationEvent(args[0], DateTime.Parse(args[1], culture));
+CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+var integrationEvent = new ContractPriceReadjustmentCalculatedIntegrationEvent(args[0], DateTime.Parse(args[1]));
 integrationEvent.Readjustments = new List<Readjustment>();
 for (var i = 2; i + 1 < args.Length; i += 2)
-    integrationEvent.Readjustments.Add(new Readjustment(DateTime.Parse(args[i], culture), decimal.Parse(args[i + 1], culture)));
+    integrationEvent.Readjustments.Add(new Readjustment(DateTime.Parse(args[i]), decimal.Parse(args[i + 1])));
 
 Console.WriteLine($"{integrationEvent.ContractId} {integrationEvent.IntegrationDate:yyyy-MM-dd}");
 foreach (var entry in integrationEvent.Readjustments)
-    Console.WriteLine($"{entry.Period:yyyy-MM-dd} {entry.Value.ToString(culture)}");
+    Console.WriteLine($"{entry.Period:yyyy-MM-dd} {entry.Value}");
